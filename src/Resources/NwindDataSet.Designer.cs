@@ -9,6 +9,13 @@ namespace SuperGridDemo.Resources {
         ///Represents a strongly named DataRow class.
         ///</summary>
         public partial class InvoicesRow : global::System.Data.DataRow {
+            private InvoicesDataTable tableInvoices;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal InvoicesRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableInvoices = ((InvoicesDataTable)(this.Table));
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsShipAddressNull() {

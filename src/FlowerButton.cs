@@ -22,12 +22,14 @@ namespace SuperGridDemo
             
             if (flowerName != null)
             {
-                FlowerForm form = new FlowerForm();
-                form.Text = flowerName;
-                // The flower name is used as the image key, so the list must hold an image under
-                // that exact name.
-                form.pictureBox1.Image = _FlowerImageList.Images[flowerName];
-                form.ShowDialog();
+                using (FlowerForm form = new FlowerForm())
+                {
+                    form.Text = flowerName;
+                    // The flower name is used as the image key, so the list must hold an image under
+                    // that exact name.
+                    form.pictureBox1.Image = _FlowerImageList.Images[flowerName];
+                    form.ShowDialog();
+                }
             }
         }
     }

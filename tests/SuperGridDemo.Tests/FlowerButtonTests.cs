@@ -39,11 +39,14 @@ namespace SuperGridDemo.Tests
             {
                 FlowerButton button = ShownButton(host, "Tulip");
 
-                var opened = Windows.FlowerFormsOpenedBy(button.PerformClick);
+                Color shown = Color.Empty;
+                var opened = Windows.FlowerFormsOpenedBy(button.PerformClick,
+                    form => shown = ((Bitmap)form.pictureBox1.Image).GetPixel(8, 8));
 
-                FlowerForm form = Assert.Single(opened);
-                Assert.Equal("Tulip", form.Text);
-                Assert.Equal(Color.Blue.ToArgb(), ((Bitmap)form.pictureBox1.Image).GetPixel(8, 8).ToArgb());
+                FlowerForm closed = Assert.Single(opened);
+                Assert.Equal("Tulip", closed.Text);
+                Assert.Equal(Color.Blue.ToArgb(), shown.ToArgb());
+                Assert.True(closed.IsDisposed);
             }
         }
 

@@ -12,9 +12,10 @@ namespace SuperGridDemo.Tests
     static class Windows
     {
         /// <summary>
-        /// Runs the click and returns the flower windows that it opened, each closed once seen.
+        /// Runs the click and returns the flower windows that it opened, each closed once seen
+        /// (after whileOpen, if given, has looked at it).
         /// </summary>
-        public static List<FlowerForm> FlowerFormsOpenedBy(Action click)
+        public static List<FlowerForm> FlowerFormsOpenedBy(Action click, Action<FlowerForm> whileOpen = null)
         {
             List<FlowerForm> opened = new List<FlowerForm>();
             using (Timer timer = new Timer { Interval = 50 })
@@ -24,6 +25,7 @@ namespace SuperGridDemo.Tests
                     foreach (FlowerForm form in Application.OpenForms.OfType<FlowerForm>().ToList())
                     {
                         opened.Add(form);
+                        whileOpen?.Invoke(form);
                         form.Close();
                     }
                 };

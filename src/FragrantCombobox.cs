@@ -10,9 +10,9 @@ namespace SuperGridDemo
         /// <summary>
         /// The given items become the drop-down choices.
         /// </summary>
-        public FragrantComboBox(IEnumerable orderArray)
+        public FragrantComboBox(IEnumerable choices)
         {
-            this.DataSource = orderArray;
+            this.DataSource = choices;
         }
     }
 }
